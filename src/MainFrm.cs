@@ -583,6 +583,7 @@ namespace AccessAnalyse
             // 
             // dgView
             // 
+            this.dgView.AllowUserToAddRows = false;
             this.dgView.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgView.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
             this.dgView.BackgroundColor = System.Drawing.Color.White;
@@ -810,7 +811,7 @@ namespace AccessAnalyse
             docManagerData.FormOwner = this;
             docManagerData.UpdateTitle = true;
             docManagerData.OpenFileDialogFilter = @"Access数据库文件(*.mdb)|*.mdb|sql脚本文件(*.sql)|*.sql|文本文件(*.txt)|*.txt";
-            docManagerData.SaveFileDialogFilter = @"sql脚本文件(*.sql)|*.sql|文本文件(*.txt)|(*.txt)";
+            docManagerData.SaveFileDialogFilter = @"sql脚本文件(*.sql)|*.sql|文本文件(*.txt)|*.txt";
             docManagerData.NewDocName = "Untitled.sql";
             docManagerData.RegistryPath = MainFrm.registryPath;
 
@@ -835,7 +836,7 @@ namespace AccessAnalyse
                 // Opening a database goes through the same document manager as scripts. Clearing
                 // the file name keeps the database path from becoming the save target of the
                 // current script.
-                if (e.FileName.EndsWith(".mdb"))
+                if (e.FileName.EndsWith(".mdb", true, CultureInfo.CurrentCulture))
                 {
                     //设置未修改状态
                     docManager.SetFileName("");
@@ -1151,13 +1152,12 @@ namespace AccessAnalyse
             if (sqlText != null)
             {
                 // Only spaces, tabs and line feeds are trimmed. A selection that holds nothing but
-                // whitespace becomes empty and falls back to the whole editor text. The fallback
-                // text is not trimmed, so leading whitespace there stops the keyword tests below
-                // from matching.
+                // whitespace becomes empty and falls back to the whole editor text, trimmed the
+                // same way.
                 sqlText = sqlText.Trim(new char[] { ' ', '\t', '\n' });//修整
                 if (sqlText == "")
                 {
-                    sqlText = this.sqlTextEditor.Text;
+                    sqlText = this.sqlTextEditor.Text.Trim(new char[] { ' ', '\t', '\n' });
                 }
                 if (mdbPath != null)
                 {
@@ -1213,11 +1213,6 @@ namespace AccessAnalyse
                     {
                         this.txtLineEffect.Text = ex.Message;
                         this.tabInfo.SelectedIndex = 1;
-                        // Any failed statement clears the stored password, so every later run in
-                        // this session connects with an empty password until the database is
-                        // loaded again. This happens whatever the cause of the failure, including
-                        // a plain syntax error.
-                        dbPassword = "";
                     }
                 }
             }
@@ -1264,9 +1259,7 @@ namespace AccessAnalyse
         {
             this.Cursor = Cursors.WaitCursor;
             String fileName = e.FileName;
-            // The extension test ignores case, while the open handler tests ".mdb" with a
-            // case-sensitive match. A file named with ".MDB" therefore loads as a database but
-            // keeps its name as the document name.
+            // The extension test ignores case, as the open handler's ".mdb" test does.
             if (fileName.EndsWith(".mdb", true, CultureInfo.CurrentCulture))
             {
                 LoadMdbFile(fileName);
@@ -1295,11 +1288,11 @@ namespace AccessAnalyse
         {
             try
             {
-                // The writer owns the serialization stream and closes it on dispose. WriteLine
-                // adds a trailing line break to the saved text every time it is saved.
+                // The writer owns the serialization stream and closes it on dispose. The text is
+                // written as it stands.
                 using (StreamWriter sw = new StreamWriter(e.SerializationStream))
                 {
-                    sw.WriteLine(this.sqlTextEditor.Text);
+                    sw.Write(this.sqlTextEditor.Text);
                     sw.Close();
                 }
             }
