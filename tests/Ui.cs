@@ -107,9 +107,9 @@ namespace AccessAnalyse.Tests
         }
 
         /// <summary>An empty database file, filled by the statements through DbAct.</summary>
-        protected string NewDatabase(params string[] statements)
+        protected string NewDatabase(string name, params string[] statements)
         {
-            string path = WriteFile("db.mdb", "");
+            string path = WriteFile(name, "");
             foreach (string sql in statements)
             {
                 DbAct.ExecuteNoQuery(ConnectionString(path), sql);

@@ -22,7 +22,7 @@ namespace ICSharpCode.TextEditor.Actions
             if (textArea.Box.SelectionLength > 0)
             {
                 Clipboard.SetText(textArea.Box.SelectedText);
-                textArea.Box.SelectedText = "";
+                textArea.ReplaceSelection("");
             }
         }
     }
@@ -33,7 +33,7 @@ namespace ICSharpCode.TextEditor.Actions
         {
             if (Clipboard.ContainsText())
             {
-                textArea.Box.SelectedText = Clipboard.GetText();
+                textArea.ReplaceSelection(Clipboard.GetText());
             }
         }
     }
@@ -50,7 +50,7 @@ namespace ICSharpCode.TextEditor.Actions
             {
                 box.SelectionLength = 1;
             }
-            box.SelectedText = "";
+            textArea.ReplaceSelection("");
         }
     }
 }

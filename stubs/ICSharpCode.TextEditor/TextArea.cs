@@ -25,6 +25,17 @@ namespace ICSharpCode.TextEditor
         }
 
         public SelectionManager SelectionManager { get; private set; }
+
+        /// <summary>
+        /// Puts the text in place of the selection by setting the whole text anew: Mono's
+        /// RichTextBox fails to draw after a selection is replaced inside coloured text.
+        /// </summary>
+        internal void ReplaceSelection(string text)
+        {
+            int start = Box.SelectionStart;
+            Box.Text = Box.Text.Remove(start, Box.SelectionLength).Insert(start, text);
+            Box.Select(start + text.Length, 0);
+        }
     }
 
     public class SelectionManager
