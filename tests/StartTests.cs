@@ -39,6 +39,22 @@ namespace AccessAnalyse.Tests
         }
 
         [Fact]
+        public void HelpShowsTheErrorBoxWhenTheHelpFileCannotBeOpened()
+        {
+            Start();
+            string workingDirectory = System.Environment.CurrentDirectory;
+            System.Environment.CurrentDirectory = Dir;
+            try
+            {
+                Assert.Equal(1, WithDialogsClosed(() => Click("帮助文件FToolStripMenuItem")));
+            }
+            finally
+            {
+                System.Environment.CurrentDirectory = workingDirectory;
+            }
+        }
+
+        [Fact]
         public void AboutOpensClosesOnAClickAndOpensAgain()
         {
             Start();
