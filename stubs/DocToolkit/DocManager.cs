@@ -80,8 +80,11 @@ namespace DocToolkit
             get { return dirty; }
             set
             {
-                dirty = value;
-                UpdateTitle();
+                if (dirty != value)
+                {
+                    dirty = value;
+                    UpdateTitle();
+                }
             }
         }
 
@@ -97,8 +100,8 @@ namespace DocToolkit
             {
                 ClearEvent(this, EventArgs.Empty);
             }
-            fileName = "";
-            Dirty = false;
+            dirty = false;
+            SetFileName("");
         }
 
         public void OpenDocument(string file)
@@ -136,8 +139,8 @@ namespace DocToolkit
                 RaiseOpenEvent(file, false);
                 return;
             }
-            fileName = file;
-            Dirty = false;
+            dirty = false;
+            SetFileName(file);
             RaiseOpenEvent(file, true);
         }
 
@@ -172,8 +175,8 @@ namespace DocToolkit
                 ShowError(ex.Message);
                 return false;
             }
-            fileName = file;
-            Dirty = false;
+            dirty = false;
+            SetFileName(file);
             return true;
         }
 
