@@ -37,6 +37,21 @@ namespace AccessAnalyse.Tests
         }
 
         [Fact]
+        public void CutAndDeleteOverLineBreaksTakeExactlyTheSelectedText()
+        {
+            Start();
+            EditorText = "select 1\nselect 2\nselect 3";
+            EditorBox.Select(8, 18);
+            Click("剪切ToolStripMenuItem");
+            Assert.Equal("select 1", EditorText);
+            Click("粘贴ToolStripMenuItem");
+            Assert.Equal("select 1\nselect 2\nselect 3", EditorText);
+            EditorBox.SelectAll();
+            Click("删除ToolStripMenuItem");
+            Assert.Equal("", EditorText);
+        }
+
+        [Fact]
         public void UndoTakesAChangeBackAndRedoBringsItAgain()
         {
             Start();

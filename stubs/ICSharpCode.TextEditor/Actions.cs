@@ -8,7 +8,7 @@ namespace ICSharpCode.TextEditor.Actions
     {
         public void Execute(TextArea textArea)
         {
-            if (textArea.Box.SelectionLength > 0)
+            if (textArea.SelectionManager.SelectedText.Length > 0)
             {
                 Clipboard.SetText(textArea.Box.SelectedText);
             }
@@ -19,7 +19,7 @@ namespace ICSharpCode.TextEditor.Actions
     {
         public void Execute(TextArea textArea)
         {
-            if (textArea.Box.SelectionLength > 0)
+            if (textArea.SelectionManager.SelectedText.Length > 0)
             {
                 Clipboard.SetText(textArea.Box.SelectedText);
                 textArea.ReplaceSelection("");
@@ -46,9 +46,9 @@ namespace ICSharpCode.TextEditor.Actions
         public void Execute(TextArea textArea)
         {
             RichTextBox box = textArea.Box;
-            if (box.SelectionLength == 0 && box.SelectionStart < box.TextLength)
+            if (textArea.SelectionManager.SelectedText.Length == 0 && box.SelectionStart < box.TextLength)
             {
-                box.SelectionLength = 1;
+                box.Select(box.SelectionStart, 1);
             }
             textArea.ReplaceSelection("");
         }

@@ -29,11 +29,12 @@ namespace ICSharpCode.TextEditor
         /// <summary>
         /// Puts the text in place of the selection by setting the whole text anew: Mono's
         /// RichTextBox fails to draw after a selection is replaced inside coloured text.
+        /// The selection is measured by its text: Mono's SelectionLength counts each line break twice.
         /// </summary>
         internal void ReplaceSelection(string text)
         {
             int start = Box.SelectionStart;
-            Box.Text = Box.Text.Remove(start, Box.SelectionLength).Insert(start, text);
+            Box.Text = Box.Text.Remove(start, SelectionManager.SelectedText.Length).Insert(start, text);
             Box.Select(start + text.Length, 0);
         }
     }

@@ -121,7 +121,7 @@ namespace ICSharpCode.TextEditor
         {
             colouring = true;
             int start = box.SelectionStart;
-            int length = box.SelectionLength;
+            int length = textAreaControl.TextArea.SelectionManager.SelectedText.Length;
             box.SelectAll();
             box.SelectionColor = ForeColor;
             if (keywords != null)
