@@ -275,7 +275,7 @@ namespace AccessAnalyse
             // 
             this.粘贴ToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("粘贴ToolStripMenuItem.Image")));
             this.粘贴ToolStripMenuItem.Name = "粘贴ToolStripMenuItem";
-            this.粘贴ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.P)));
+            this.粘贴ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V)));
             this.粘贴ToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
             this.粘贴ToolStripMenuItem.Text = "粘贴";
             this.粘贴ToolStripMenuItem.Click += new System.EventHandler(this.粘贴toolStripButton5_Click);
@@ -1151,13 +1151,13 @@ namespace AccessAnalyse
             string sqlText = this.sqlTextEditor.ActiveTextAreaControl.TextArea.SelectionManager.SelectedText;
             if (sqlText != null)
             {
-                // Only spaces, tabs and line feeds are trimmed. A selection that holds nothing but
-                // whitespace becomes empty and falls back to the whole editor text, trimmed the
-                // same way.
-                sqlText = sqlText.Trim(new char[] { ' ', '\t', '\n' });//修整
+                // Spaces, tabs, carriage returns and line feeds are trimmed. A selection that holds
+                // nothing but whitespace becomes empty and falls back to the whole editor text,
+                // trimmed the same way.
+                sqlText = sqlText.Trim(new char[] { ' ', '\t', '\r', '\n' });//修整
                 if (sqlText == "")
                 {
-                    sqlText = this.sqlTextEditor.Text.Trim(new char[] { ' ', '\t', '\n' });
+                    sqlText = this.sqlTextEditor.Text.Trim(new char[] { ' ', '\t', '\r', '\n' });
                 }
                 if (mdbPath != null)
                 {
@@ -1289,8 +1289,8 @@ namespace AccessAnalyse
             try
             {
                 // The writer owns the serialization stream and closes it on dispose. The text is
-                // written as it stands.
-                using (StreamWriter sw = new StreamWriter(e.SerializationStream))
+                // written as it stands, in UTF-8 with a byte-order mark that loading recognises.
+                using (StreamWriter sw = new StreamWriter(e.SerializationStream, Encoding.UTF8))
                 {
                     sw.Write(this.sqlTextEditor.Text);
                     sw.Close();
@@ -1416,8 +1416,8 @@ namespace AccessAnalyse
             try
             {
                 statusInfo.Text = "正在加载文件...";
-                // Scripts are read in the system's default ANSI code page. Files saved in another
-                // encoding may load with garbled characters.
+                // A script with a byte-order mark, as saved here, is read in that encoding; any other
+                // in the system's default ANSI code page.
                 using (StreamReader sr = new StreamReader(fileName, Encoding.Default))
                 {
                     this.sqlTextEditor.Text = sr.ReadToEnd();

@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -35,6 +36,13 @@ namespace AccessAnalyse.Tests
             Click("保存ToolStripMenuItem");
             Assert.Equal("select 2", File.ReadAllText(file));
             Assert.Equal("query.sql - Access查询分析器.Net", Frm.Text);
+            EditorText = "select 姓名 from [学生]";
+            Click("保存ToolStripMenuItem");
+            // Read back as loading reads it where the ANSI code page is Chinese.
+            using (StreamReader reader = new StreamReader(file, Encoding.GetEncoding(936)))
+            {
+                Assert.Equal("select 姓名 from [学生]", reader.ReadToEnd());
+            }
         }
 
         [Fact]
