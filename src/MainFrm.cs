@@ -111,8 +111,8 @@ namespace AccessAnalyse
             this.imageListGrid = new System.Windows.Forms.ImageList(this.components);
             this.openDlg = new System.Windows.Forms.OpenFileDialog();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.选择记录SToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.插入记录IToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.插入记录IToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.删除记录DToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.更新记录UToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
@@ -643,28 +643,28 @@ namespace AccessAnalyse
             // contextMenuStrip1
             // 
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.选择记录SToolStripMenuItem,
             this.插入记录IToolStripMenuItem,
-            this.插入记录IToolStripMenuItem1,
             this.删除记录DToolStripMenuItem,
             this.更新记录UToolStripMenuItem});
             this.contextMenuStrip1.Name = "contextMenuStrip1";
             this.contextMenuStrip1.Size = new System.Drawing.Size(153, 114);
             // 
+            // 选择记录SToolStripMenuItem
+            // 
+            this.选择记录SToolStripMenuItem.Image = global::AccessAnalyse.Properties.Resources.select;
+            this.选择记录SToolStripMenuItem.Name = "选择记录SToolStripMenuItem";
+            this.选择记录SToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.选择记录SToolStripMenuItem.Text = "选择记录(&S)";
+            this.选择记录SToolStripMenuItem.Click += new System.EventHandler(this.选择记录SToolStripMenuItem_Click);
+            // 
             // 插入记录IToolStripMenuItem
             // 
-            this.插入记录IToolStripMenuItem.Image = global::AccessAnalyse.Properties.Resources.select;
+            this.插入记录IToolStripMenuItem.Image = global::AccessAnalyse.Properties.Resources.insert;
             this.插入记录IToolStripMenuItem.Name = "插入记录IToolStripMenuItem";
             this.插入记录IToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.插入记录IToolStripMenuItem.Text = "选择记录(&S)";
-            this.插入记录IToolStripMenuItem.Click += new System.EventHandler(this.选择记录IToolStripMenuItem_Click);
-            // 
-            // 插入记录IToolStripMenuItem1
-            // 
-            this.插入记录IToolStripMenuItem1.Image = global::AccessAnalyse.Properties.Resources.insert;
-            this.插入记录IToolStripMenuItem1.Name = "插入记录IToolStripMenuItem1";
-            this.插入记录IToolStripMenuItem1.Size = new System.Drawing.Size(152, 22);
-            this.插入记录IToolStripMenuItem1.Text = "插入记录(&I)";
-            this.插入记录IToolStripMenuItem1.Click += new System.EventHandler(this.插入记录IToolStripMenuItem_Click);
+            this.插入记录IToolStripMenuItem.Text = "插入记录(&I)";
+            this.插入记录IToolStripMenuItem.Click += new System.EventHandler(this.插入记录IToolStripMenuItem_Click);
             // 
             // 删除记录DToolStripMenuItem
             // 
@@ -771,8 +771,8 @@ namespace AccessAnalyse
         private MyTextBox txtLineEffect;
         private System.Windows.Forms.DataGridView dgView;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem 选择记录SToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 插入记录IToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem 插入记录IToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem 删除记录DToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 更新记录UToolStripMenuItem;
 
@@ -1035,7 +1035,7 @@ namespace AccessAnalyse
             }
         }
 
-        private void 选择记录IToolStripMenuItem_Click(object sender, EventArgs e)
+        private void 选择记录SToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (treeDb.SelectedNode != null)
             {

@@ -131,10 +131,10 @@ namespace AccessAnalyse.Tests
             StartWithDatabase();
             TreeView tree = Field<TreeView>("treeDb");
             tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
-            Click("插入记录IToolStripMenuItem");
+            Click("选择记录SToolStripMenuItem");
             Click("运行ToolStripMenuItem");
             Assert.Equal("（所影响的行数为 2 行）", Message);
-            Click("插入记录IToolStripMenuItem1");
+            Click("插入记录IToolStripMenuItem");
             Click("删除记录DToolStripMenuItem");
             Click("更新记录UToolStripMenuItem");
             Assert.Equal("select * from [T]\ninsert into [T] (Id,Name) \nvalues('','')\ndelete from [T]\nwhere @@ = @@\n" +
