@@ -32,8 +32,7 @@ namespace AccessAnalyse
                     conn.Open();
                     // The schema table is filled before the connection is disposed, so it stays
                     // usable by the caller.
-                    DataTable dt = conn.GetOleDbSchemaTable(type, restrictions);
-                    return dt;
+                    return conn.GetOleDbSchemaTable(type, restrictions);
                 }
             }
             catch (Exception ex)

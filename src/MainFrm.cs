@@ -1070,7 +1070,7 @@ namespace AccessAnalyse
         {
             // Closing is cancelled when the document manager refuses to close the document, for
             // example when a save prompt is cancelled.
-            if (!(this.docManager.CloseDocument()))
+            if (!this.docManager.CloseDocument())
             {
                 e.Cancel = true;
             }
